@@ -6,11 +6,397 @@ namespace MedPred_Data {
     ///</summary>
     public partial class DS_Applicazione : global::System.Data.DataSet {
         
+        private stp_rep_DatiFullByPazienteDataDataTable tablestp_rep_DatiFullByPazienteData;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public DS_Applicazione() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public stp_rep_DatiFullByPazienteDataDataTable stp_rep_DatiFullByPazienteData {
+            get {
+                return this.tablestp_rep_DatiFullByPazienteData;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "DS_Applicazione";
+            this.tablestp_rep_DatiFullByPazienteData = new stp_rep_DatiFullByPazienteDataDataTable();
+            base.Tables.Add(this.tablestp_rep_DatiFullByPazienteData);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DS_Applicazione ds = new DS_Applicazione();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if ((xs.Contains(dsSchema.TargetNamespace) == false)) {
+                xs.Add(dsSchema);
+            }
+            return type;
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void stp_rep_DatiFullByPazienteDataRowChangeEventHandler(object sender, stp_rep_DatiFullByPazienteDataRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class stp_rep_DatiFullByPazienteDataDataTable : global::System.Data.TypedTableBase<stp_rep_DatiFullByPazienteDataRow> {
 
+            private global::System.Data.DataColumn columnIdxPaziente;
+            
+            private global::System.Data.DataColumn columnDataVisita;
+            
+            private global::System.Data.DataColumn columnGruppo;
+            
+            private global::System.Data.DataColumn columnCognome;
+            
+            private global::System.Data.DataColumn columnNome;
+            
+            private global::System.Data.DataColumn columnDataNasc;
+            
+            private global::System.Data.DataColumn columnLuogoNascita;
+            
+            private global::System.Data.DataColumn columnSesso;
+            
+            private global::System.Data.DataColumn columnCodF;
+            
+            private global::System.Data.DataColumn columnIndirizzo;
+            
+            private global::System.Data.DataColumn columnEta;
+            
+            private global::System.Data.DataColumn columnRecTel;
+            
+            private global::System.Data.DataColumn columnMedico;
+            
+            private global::System.Data.DataColumn columnNotePaziente;
+            
+            private global::System.Data.DataColumn columnGlicemia;
+            
+            private global::System.Data.DataColumn columnEmoglGlicata;
+            
+            private global::System.Data.DataColumn columnColesTot;
+            
+            private global::System.Data.DataColumn columnLDL;
+            
+            private global::System.Data.DataColumn columnHDL;
+            
+            private global::System.Data.DataColumn columnTrigliceridi;
+            
+            private global::System.Data.DataColumn columnColRapLDLHDL;
+            
+            private global::System.Data.DataColumn columnOmocisteina;
+            
+            private global::System.Data.DataColumn columnMHTFR;
+            
+            private global::System.Data.DataColumn columnFattII;
+            
+            private global::System.Data.DataColumn columnFattV;
+            
+            private global::System.Data.DataColumn columnGradTransm;
+            
+            private global::System.Data.DataColumn columnLungTelom;
+            
+            private global::System.Data.DataColumn columnRespSilenz;
+            
+            private global::System.Data.DataColumn columnAltezza;
+            
+            private global::System.Data.DataColumn columnPeso;
+            
+            private global::System.Data.DataColumn columnPlicaBicipite;
+            
+            private global::System.Data.DataColumn columnPlicaTricipite;
+            
+            private global::System.Data.DataColumn columnPlicaSottoscapola;
+            
+            private global::System.Data.DataColumn columnPlicaPettorale;
+            
+            private global::System.Data.DataColumn columnPlicaAddominale;
+            
+            private global::System.Data.DataColumn columnPlicaSoprailiaca;
+            
+            private global::System.Data.DataColumn columnPlicaCoscia;
+            
+            private global::System.Data.DataColumn columnCirconfVitaGlutei;
+            
+            private global::System.Data.DataColumn columnCirconfAvamb;
+            
+            private global::System.Data.DataColumn columnGrassoTroncoPerc;
+            
+            private global::System.Data.DataColumn columnGrassoViscInd;
+            
+            private global::System.Data.DataColumn columnTRomberg;
+            
+            private global::System.Data.DataColumn columnTFukuda;
+            
+            private global::System.Data.DataColumn columnTGUG;
+            
+            private global::System.Data.DataColumn columnTGUG1;
+            
+            private global::System.Data.DataColumn columnFPrensile;
+            
+            private global::System.Data.DataColumn columnDensCorp;
+            
+            private global::System.Data.DataColumn columnGrassoTotPerc;
+            
+            private global::System.Data.DataColumn columnGrassoTot;
+            
+            private global::System.Data.DataColumn columnMassaMagraPerc;
+            
+            private global::System.Data.DataColumn columnMassaMagraKgCm;
+            
+            private global::System.Data.DataColumn columnBMI;
+            
+            private global::System.Data.DataColumn columnMetBasaleDie;
+            
+            private global::System.Data.DataColumn columnMetBasaleH;
+            
+            private global::System.Data.DataColumn columnLavoro;
+            
+            private global::System.Data.DataColumn columnStileVita;
+            
+            private global::System.Data.DataColumn columnFreqAll;
+            
+            private global::System.Data.DataColumn columnMezzoTrasp;
+            
+            private global::System.Data.DataColumn columnScoreAttiv;
+            
+            private global::System.Data.DataColumn columnMET_Lavoro;
+            
+            private global::System.Data.DataColumn columnMET_AttFisica;
+            
+            private global::System.Data.DataColumn columnOreSonno;
+            
+            private global::System.Data.DataColumn columnOreSeduto;
+            
+            private global::System.Data.DataColumn columnOrePasti;
+            
+            private global::System.Data.DataColumn columnOreSpostAuto;
+            
+            private global::System.Data.DataColumn columnOreSpostAtt;
+            
+            private global::System.Data.DataColumn columnOreLavoro;
+            
+            private global::System.Data.DataColumn columnOreIgiene;
+            
+            private global::System.Data.DataColumn columnOreAttFisica;
+            
+            private global::System.Data.DataColumn columnOrePulizia;
+            
+            private global::System.Data.DataColumn columnOreCane;
+            
+            private global::System.Data.DataColumn columnConsCalDie;
+            
+            private global::System.Data.DataColumn columnVerdure;
+            
+            private global::System.Data.DataColumn columnLegumi;
+            
+            private global::System.Data.DataColumn columnFrutta;
+            
+            private global::System.Data.DataColumn columnNoci;
+            
+            private global::System.Data.DataColumn columnCereali;
+            
+            private global::System.Data.DataColumn columnPesce;
+            
+            private global::System.Data.DataColumn columnGrassi;
+            
+            private global::System.Data.DataColumn columnVino;
+            
+            private global::System.Data.DataColumn columnCarneLatt;
+            
+            private global::System.Data.DataColumn columnScoreDietMed;
+            
+            private global::System.Data.DataColumn columnNoteStileVita;
+            
+            private global::System.Data.DataColumn columnLavoro_label;
+            
+            private global::System.Data.DataColumn columnStileVita_label;
+            
+            private global::System.Data.DataColumn columnFreqAll_label;
+            
+            private global::System.Data.DataColumn columnMezzoTrasp_label;
+            
+            private global::System.Data.DataColumn columnVerdure_label;
+            
+            private global::System.Data.DataColumn columnLegumi_label;
+            
+            private global::System.Data.DataColumn columnFrutta_label;
+            
+            private global::System.Data.DataColumn columnNoci_label;
+            
+            private global::System.Data.DataColumn columnCereali_label;
+            
+            private global::System.Data.DataColumn columnPesce_label;
+            
+            private global::System.Data.DataColumn columnGrassi_label;
+            
+            private global::System.Data.DataColumn columnVino_label;
+            
+            private global::System.Data.DataColumn columnCarneLatt_label;
+            
+            private global::System.Data.DataColumn columnTestTMT_A;
+            
+            private global::System.Data.DataColumn columnTestTMT_A_label;
+            
+            private global::System.Data.DataColumn columnTestTMT_B;
+            
+            private global::System.Data.DataColumn columnTestTMT_B_label;
+            
+            private global::System.Data.DataColumn columnTestTMT_BA;
+            
+            private global::System.Data.DataColumn columnTestTMT_BA_label;
+            
+            private global::System.Data.DataColumn columnTest15ParReyImm;
+            
+            private global::System.Data.DataColumn columnTest15ParReyImm_label;
+            
+            private global::System.Data.DataColumn columnTest15ParReyDif;
+            
+            private global::System.Data.DataColumn columnTest15ParReyDif_label;
+            
+            private global::System.Data.DataColumn columnApprSuSpanViSpa;
+            
+            private global::System.Data.DataColumn columnApprSuSpanViSpa_label;
+            
+            private global::System.Data.DataColumn columnStroopTestInterfErr;
+            
+            private global::System.Data.DataColumn columnStroopTestInterfErr_label;
+            
+            private global::System.Data.DataColumn columnTestStimeCognErr;
+            
+            private global::System.Data.DataColumn columnTestStimeCognErr_label;
+            
+            private global::System.Data.DataColumn columnTestStimeCognBiz;
+            
+            private global::System.Data.DataColumn columnTestStimeCognBiz_label;
+            
+            private global::System.Data.DataColumn columnTorreLondra;
+            
+            private global::System.Data.DataColumn columnTorreLondra_label;
+            
+            private global::System.Data.DataColumn columnPaSis;
+            
+            private global::System.Data.DataColumn columnPaDia;
+            
+            private global::System.Data.DataColumn columnQR1;
+            
+            private global::System.Data.DataColumn columnQR1_Kg;
+            
+            private global::System.Data.DataColumn columnVO2;
+            
+            private global::System.Data.DataColumn columnVO2_Kg;
+            
+            private global::System.Data.DataColumn columnFC_QR1;
+            
+            private global::System.Data.DataColumn columnPolsoO2;
+            
+            private global::System.Data.DataColumn columnPaSisMax;
+            
+            private global::System.Data.DataColumn columnPaDiaMax;
+            
+            private global::System.Data.DataColumn columnFrazEiez;
+            
+            private global::System.Data.DataColumn columnTDI;
+            
+            private global::System.Data.DataColumn columnPlaccheVas;
+            
+            private global::System.Data.DataColumn columnNoteCardio;
+            
+            private global::System.Data.DataColumn columnPlaccheVas_Label;
+            
+            private global::System.Data.DataColumn columnFamMCCV;
+            
+            private global::System.Data.DataColumn columnFamMCCV_Label;
+            
+            private global::System.Data.DataColumn columnIpertens;
+            
+            private global::System.Data.DataColumn columnIpertens_Label;
+            
+            private global::System.Data.DataColumn columnIpertensYtd;
+            
+            private global::System.Data.DataColumn columnIpertensYtd_Label;
+            
+            private global::System.Data.DataColumn columnDiabete;
+            
+            private global::System.Data.DataColumn columnDiabete_Label;
+            
+            private global::System.Data.DataColumn columnDiabeteYtd;
+            
+            private global::System.Data.DataColumn columnDiabeteYtd_Label;
+            
+            private global::System.Data.DataColumn columnIpercolest;
+            
+            private global::System.Data.DataColumn columnIpercolest_Label;
+            
+            private global::System.Data.DataColumn columnIpercolestYtd;
+            
+            private global::System.Data.DataColumn columnIpercolestYtd_Label;
+            
+            private global::System.Data.DataColumn columnFumo;
+            
+            private global::System.Data.DataColumn columnFumo_Label;
+            
+            private global::System.Data.DataColumn columnFumoYtd;
+            
+            private global::System.Data.DataColumn columnFumoYtd_Label;
+            
+            private global::System.Data.DataColumn columnAlcool;
+            
+            private global::System.Data.DataColumn columnAlcool_Label;
+            
+            private global::System.Data.DataColumn columnAlcoolYtd;
+            
+            private global::System.Data.DataColumn columnAlcoolYtd_Label;
+            
+            private global::System.Data.DataColumn columnSovrapp;
+            
+            private global::System.Data.DataColumn columnSovrapp_Label;
+            
+            private global::System.Data.DataColumn columnSovrappYtd;
+            
+            private global::System.Data.DataColumn columnSovrappYtd_Label;
+            
+            private global::System.Data.DataColumn columnSedent;
+            
+            private global::System.Data.DataColumn columnSedent_Label;
+            
+            private global::System.Data.DataColumn columnAdesTerap;
+            
+            private global::System.Data.DataColumn columnAdesTerap_Label;
+            
+            private global::System.Data.DataColumn columnNoteRelFin;
+            
+            private global::System.Data.DataColumn columnScore1;
+            
+            private global::System.Data.DataColumn columnScore2;
+            
+            private global::System.Data.DataColumn columnMedicoRef;
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event stp_rep_DatiFullByPazienteDataRowChangeEventHandler stp_rep_DatiFullByPazienteDataRowChanging;
             
@@ -22,6 +408,15 @@ namespace MedPred_Data {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event stp_rep_DatiFullByPazienteDataRowChangeEventHandler stp_rep_DatiFullByPazienteDataRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public stp_rep_DatiFullByPazienteDataDataTable() {
+                this.TableName = "stp_rep_DatiFullByPazienteData";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -386,6 +781,100 @@ namespace MedPred_Data {
                 this.columnScore1 = base.Columns["Score1"];
                 this.columnScore2 = base.Columns["Score2"];
                 this.columnMedicoRef = base.Columns["MedicoRef"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new stp_rep_DatiFullByPazienteDataRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.stp_rep_DatiFullByPazienteDataRowChanged != null)) {
+                    this.stp_rep_DatiFullByPazienteDataRowChanged(this, new stp_rep_DatiFullByPazienteDataRowChangeEvent(((stp_rep_DatiFullByPazienteDataRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.stp_rep_DatiFullByPazienteDataRowChanging != null)) {
+                    this.stp_rep_DatiFullByPazienteDataRowChanging(this, new stp_rep_DatiFullByPazienteDataRowChangeEvent(((stp_rep_DatiFullByPazienteDataRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.stp_rep_DatiFullByPazienteDataRowDeleted != null)) {
+                    this.stp_rep_DatiFullByPazienteDataRowDeleted(this, new stp_rep_DatiFullByPazienteDataRowChangeEvent(((stp_rep_DatiFullByPazienteDataRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.stp_rep_DatiFullByPazienteDataRowDeleting != null)) {
+                    this.stp_rep_DatiFullByPazienteDataRowDeleting(this, new stp_rep_DatiFullByPazienteDataRowChangeEvent(((stp_rep_DatiFullByPazienteDataRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                return DS_Applicazione.GetTypedDataSetSchema(xs);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class stp_rep_DatiFullByPazienteDataRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal stp_rep_DatiFullByPazienteDataRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class stp_rep_DatiFullByPazienteDataRowChangeEvent : global::System.EventArgs {
+            
+            private stp_rep_DatiFullByPazienteDataRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public stp_rep_DatiFullByPazienteDataRowChangeEvent(stp_rep_DatiFullByPazienteDataRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public stp_rep_DatiFullByPazienteDataRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
